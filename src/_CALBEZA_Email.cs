@@ -42,6 +42,9 @@ namespace _CALBEZA_Software
                 {
                     message.From = new MailAddress(emailValues.FromAddress);
                     AddAddresses(message.To, emailValues.ToAddress);
+                    // Checked here, since not every SmtpClient refuses a message without one.
+                    if (message.To.Count == 0)
+                        throw new InvalidOperationException("No To address is given.");
                     AddAddresses(message.CC, emailValues.CcAddress);
                     AddAddresses(message.Bcc, emailValues.BccAddress);
                     message.Subject = emailValues.Subject;
