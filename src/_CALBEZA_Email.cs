@@ -48,7 +48,7 @@ namespace _CALBEZA_Software
                     AddAddresses(message.CC, emailValues.CcAddress);
                     AddAddresses(message.Bcc, emailValues.BccAddress);
                     message.Subject = emailValues.Subject;
-                    message.Body = emailValues.Body;
+                    message.Body = emailValues.Body ?? "";
                     message.IsBodyHtml = emailValues.IsHtml;
                     if (emailValues.AuthenticationRequired)
                         client.Credentials = new NetworkCredential(emailValues.Username, emailValues.Password, emailValues.Domain);

@@ -91,8 +91,7 @@ namespace _CALBEZA_Software.Tests
                 Port = port,
                 FromAddress = "from@example.com",
                 ToAddress = to,
-                Subject = "Report",
-                Body = "<b>Done</b>"
+                Subject = "Report"
             };
         }
     }
