@@ -86,7 +86,7 @@ namespace _CALBEZA_Software.Tests
 
         /// <summary>
         /// Types into every control of the type's tab, saves, and opens the saved definition again:
-        /// each control must show what was typed, and the other types must stay blank.
+        /// each control must show what was typed.
         /// </summary>
         [Theory]
         [InlineData(DistributionType.Copy)]
@@ -99,7 +99,6 @@ namespace _CALBEZA_Software.Tests
         public void Ok_writes_the_common_fields_and_the_selected_types_settings(DistributionType type)
         {
             _CALBEZA_DistributionDefinition defn = new _CALBEZA_DistributionDefinition();
-            string blank = Xml(new _CALBEZA_DistributionDefinition());
             using (FormDefinition form = Open(defn))
             {
                 Ctl<ComboBox>(form, "comboBoxType").SelectedItem = type.ToString();
