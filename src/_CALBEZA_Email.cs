@@ -73,8 +73,9 @@ namespace _CALBEZA_Software
         {
             foreach (string address in (list ?? "").Split(',', ';'))
             {
-                if (address.Trim().Length > 0)
-                    addresses.Add(address.Trim());
+                string trimmed = address.Trim();
+                if (trimmed.Length > 0)
+                    addresses.Add(trimmed);
             }
         }
     }

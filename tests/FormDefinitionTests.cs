@@ -178,28 +178,24 @@ namespace _CALBEZA_Software.Tests
         {
             _CALBEZA_DistributionDefinition defn = Full(DistributionType.Email);
             using (SimpleSmtpServer server = StartSmtp())
-            using (FormDefinition form = Open(defn))
             {
-                Ctl<TextBox>(form, "textBoxEmailServer").Text = "127.0.0.1";
-                Ctl<NumericUpDown>(form, "numericUpDownEmailPort").Value = server.Configuration.Port;
-                Ctl<CheckBox>(form, "checkBoxAuthenticationRequired").Checked = false;
-                Ctl<TextBox>(form, "textBoxEmailFromAddress").Text = "from@example.com";
-                Ctl<TextBox>(form, "textBoxEmailTo").Text = "to@example.com";
-                Ctl<TextBox>(form, "textBoxEmailCc").Text = "";
-                Ctl<TextBox>(form, "textBoxEmailBcc").Text = "";
-                Ctl<TextBox>(form, "textBoxEmailSubject").Text = "Unsaved";
-                Func<string> caption = OnNextForm(box => { });
-                Click(form, "buttonEmailTest");
-                Assert.Equal("Message Sent", caption());
-                Assert.Equal("Unsaved", server.ReceivedEmail.Single().Headers["Subject"]);
+                defn.DistributionEmail.EmailValues = Values(server.Configuration.Port, "to@example.com");
+                using (FormDefinition form = Open(defn))
+                {
+                    Ctl<TextBox>(form, "textBoxEmailSubject").Text = "Unsaved";
+                    Func<string> caption = OnNextForm(box => { });
+                    Click(form, "buttonEmailTest");
+                    Assert.Equal("Message Sent", caption());
+                    Assert.Equal("Unsaved", server.ReceivedEmail.Single().Headers["Subject"]);
 
-                Ctl<TextBox>(form, "textBoxEmailTo").Text = "";
-                caption = OnNextForm(box => { });
-                Click(form, "buttonEmailTest");
-                Assert.Equal("Error Sending!", caption());
-                Assert.Equal(1, server.ReceivedEmailCount);
+                    Ctl<TextBox>(form, "textBoxEmailTo").Text = "";
+                    caption = OnNextForm(box => { });
+                    Click(form, "buttonEmailTest");
+                    Assert.Equal("Error Sending!", caption());
+                    Assert.Equal(1, server.ReceivedEmailCount);
+                }
             }
-            Assert.Equal("mail", defn.DistributionEmail.EmailValues.Server);
+            Assert.Equal("Report", defn.DistributionEmail.EmailValues.Subject);
         }
 
         [Fact]
