@@ -664,7 +664,7 @@ namespace _CALBEZA_Software
             // 
             this.numericUpDownEmailPort.Location = new System.Drawing.Point(320, 12);
             this.numericUpDownEmailPort.Maximum = new decimal(new int[] {
-            32765,
+            65535,
             0,
             0,
             0});

@@ -101,7 +101,7 @@ namespace _CALBEZA_Software
 
                 case DistributionType.Email:
                     textBoxEmailServer.Text = Defn.DistributionEmail.EmailValues.Server;
-                    // The control allows 0 to 32765, and a stored port outside that range throws
+                    // The control allows 0 to 65535, and a stored port outside that range throws
                     // on assignment.
                     numericUpDownEmailPort.Value = Defn.DistributionEmail.EmailValues.Port;
                     checkBoxEmailHtml.Checked = Defn.DistributionEmail.EmailValues.IsHtml;
@@ -462,7 +462,7 @@ namespace _CALBEZA_Software
         {
             emailValues.Server = textBoxEmailServer.Text;
             // The control has no decimal places, so the cast never drops a fraction. The range is
-            // 0 to 32765.
+            // 0 to 65535.
             emailValues.Port = (int) numericUpDownEmailPort.Value;
             emailValues.IsHtml = checkBoxEmailHtml.Checked;
             emailValues.Subject = textBoxEmailSubject.Text;
@@ -498,15 +498,21 @@ namespace _CALBEZA_Software
 
         /// <summary>
         /// Accepting the inner dialog writes to Defn immediately, so cancelling this dialog
-        /// afterwards does not undo it. Cancelling the inner dialog keeps the old values.
+        /// afterwards does not undo it. Cancelling the inner dialog keeps the old values. Without
+        /// a definition there is nowhere to store them, so the inner dialog is not opened.
         /// </summary>
         private void buttonSpeechRecEmail_Click(object sender, EventArgs e)
         {
-            FormEmail form = new FormEmail();
-            form.EmailValues = Defn.DistributionSpeechRec.EmailValues;
-            if (form.ShowDialog() == DialogResult.Cancel)
+            if (Defn == null)
                 return;
-            Defn.DistributionSpeechRec.EmailValues = form.EmailValues;
+
+            using (FormEmail form = new FormEmail())
+            {
+                form.EmailValues = Defn.DistributionSpeechRec.EmailValues;
+                if (form.ShowDialog() == DialogResult.Cancel)
+                    return;
+                Defn.DistributionSpeechRec.EmailValues = form.EmailValues;
+            }
         }
     }
 }

@@ -259,7 +259,7 @@ namespace _CALBEZA_Software
             // 
             this.numericUpDownEmailPort.Location = new System.Drawing.Point(329, 32);
             this.numericUpDownEmailPort.Maximum = new decimal(new int[] {
-            32765,
+            65535,
             0,
             0,
             0});

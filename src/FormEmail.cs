@@ -45,7 +45,7 @@ namespace _CALBEZA_Software
             }
             textBoxEmailServer.Text = EmailValues.Server;
             // NumericUpDown throws ArgumentOutOfRangeException for a stored port outside its range
-            // of 0 to 32765, so such a value stops the form from loading.
+            // of 0 to 65535, so such a value stops the form from loading.
             numericUpDownEmailPort.Value = Convert.ToDecimal(EmailValues.Port);
             checkBoxEmailHtml.Checked = EmailValues.IsHtml;
             textBoxEmailSubject.Text = EmailValues.Subject;

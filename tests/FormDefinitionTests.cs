@@ -160,6 +160,7 @@ namespace _CALBEZA_Software.Tests
         [Theory]
         [InlineData("Post", "tabPagePost")]
         [InlineData("NoSuchType", "tabPageCopy")]
+        [InlineData("SpeechRec", "tabPageSpeechRec")]
         public void Without_a_definition_opens_blank_on_the_named_type_and_ok_writes_nothing(string type, string tab)
         {
             using (FormDefinition form = Open(null, type))
@@ -167,6 +168,8 @@ namespace _CALBEZA_Software.Tests
                 Assert.Equal(new[] { tab }, Tabs(form));
                 Assert.Equal("", Ctl<TextBox>(form, "textBoxName").Text);
                 Assert.All(TabControls(form).OfType<TextBox>(), box => Assert.Equal("", box.Text));
+                // With nowhere to store them, Configure Email is not opened.
+                Click(form, "buttonSpeechRecEmail");
                 Click(form, "buttonOk");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Null(form.Defn);

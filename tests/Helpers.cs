@@ -63,7 +63,7 @@ namespace _CALBEZA_Software.Tests
         }
 
         /// <summary>
-        /// A local SMTP server on a free port that the forms' port box can hold (at most 32765).
+        /// A local SMTP server on a free port.
         /// </summary>
         public static SimpleSmtpServer StartSmtp()
         {
