@@ -10,7 +10,7 @@ namespace _CALBEZA_Software.Tests
         [Fact]
         public void Send_delivers_to_every_address_given()
         {
-            using (SimpleSmtpServer server = StartSmtp())
+            using (SimpleSmtpServer server = SimpleSmtpServer.Start())
             {
                 EmailValues values = Values(server.Configuration.Port, "a@example.com; ;b@example.com");
                 values.CcAddress = "c@example.com";
@@ -32,7 +32,7 @@ namespace _CALBEZA_Software.Tests
         [Fact]
         public void Send_without_a_to_address_or_a_server_fails_with_the_reason()
         {
-            using (SimpleSmtpServer server = StartSmtp())
+            using (SimpleSmtpServer server = SimpleSmtpServer.Start())
             {
                 _CALBEZA_Email email = new _CALBEZA_Email(Values(server.Configuration.Port, " "));
                 Assert.NotEqual(0, email.Send(EmailType.SMTP));
@@ -40,7 +40,7 @@ namespace _CALBEZA_Software.Tests
                 Assert.Equal(0, server.ReceivedEmailCount);
             }
 
-            SimpleSmtpServer stopped = StartSmtp();
+            SimpleSmtpServer stopped = SimpleSmtpServer.Start();
             int port = stopped.Configuration.Port;
             stopped.Stop();
             _CALBEZA_Email unreachable = new _CALBEZA_Email(Values(port, "a@example.com"));

@@ -180,7 +180,7 @@ namespace _CALBEZA_Software.Tests
         public void Email_test_button_sends_the_unsaved_fields_and_shows_the_result()
         {
             _CALBEZA_DistributionDefinition defn = Full(DistributionType.Email);
-            using (SimpleSmtpServer server = StartSmtp())
+            using (SimpleSmtpServer server = SimpleSmtpServer.Start())
             {
                 defn.DistributionEmail.EmailValues = Values(server.Configuration.Port, "to@example.com");
                 using (FormDefinition form = Open(defn))

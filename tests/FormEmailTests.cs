@@ -63,7 +63,7 @@ namespace _CALBEZA_Software.Tests
         [Fact]
         public void Test_button_sends_the_unsaved_fields_and_shows_the_result()
         {
-            using (SimpleSmtpServer server = StartSmtp())
+            using (SimpleSmtpServer server = SimpleSmtpServer.Start())
             using (FormEmail form = Open(Values(server.Configuration.Port, "to@example.com")))
             {
                 Ctl<TextBox>(form, "textBoxEmailSubject").Text = "Unsaved";

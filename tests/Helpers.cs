@@ -1,12 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using netDumbster.smtp;
 using Xunit;
 
 // The forms share one display, so the tests run one at a time.
@@ -60,27 +57,6 @@ namespace _CALBEZA_Software.Tests
             StringWriter writer = new StringWriter();
             new XmlSerializer(value.GetType()).Serialize(writer, value);
             return writer.ToString();
-        }
-
-        /// <summary>
-        /// A local SMTP server on a free port.
-        /// </summary>
-        public static SimpleSmtpServer StartSmtp()
-        {
-            for (int port = 2600; ; port++)
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, port);
-                try
-                {
-                    listener.Start();
-                }
-                catch (SocketException)
-                {
-                    continue;
-                }
-                listener.Stop();
-                return SimpleSmtpServer.Start(port);
-            }
         }
 
         public static EmailValues Values(int port, string to)
