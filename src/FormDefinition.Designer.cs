@@ -130,7 +130,7 @@ namespace _CALBEZA_Software
             this.checkBoxSpeechRecEmail = new System.Windows.Forms.CheckBox();
             this.checkBoxSpeechRecWrite = new System.Windows.Forms.CheckBox();
             this.textBoxSpeechRecUrl = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelSpeechRecUrl = new System.Windows.Forms.Label();
             this.textBoxSpeechRecPassword = new System.Windows.Forms.TextBox();
             this.labelSpeechRecPassword = new System.Windows.Forms.Label();
             this.comboBoxSpeechRecType = new System.Windows.Forms.ComboBox();
@@ -1248,7 +1248,7 @@ namespace _CALBEZA_Software
             this.tabPageSpeechRec.Controls.Add(this.checkBoxSpeechRecEmail);
             this.tabPageSpeechRec.Controls.Add(this.checkBoxSpeechRecWrite);
             this.tabPageSpeechRec.Controls.Add(this.textBoxSpeechRecUrl);
-            this.tabPageSpeechRec.Controls.Add(this.label1);
+            this.tabPageSpeechRec.Controls.Add(this.labelSpeechRecUrl);
             this.tabPageSpeechRec.Controls.Add(this.textBoxSpeechRecPassword);
             this.tabPageSpeechRec.Controls.Add(this.labelSpeechRecPassword);
             this.tabPageSpeechRec.Controls.Add(this.comboBoxSpeechRecType);
@@ -1299,14 +1299,14 @@ namespace _CALBEZA_Software
             this.textBoxSpeechRecUrl.Size = new System.Drawing.Size(274, 20);
             this.textBoxSpeechRecUrl.TabIndex = 32;
             // 
-            // label1
+            // labelSpeechRecUrl
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(86, 69);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(32, 13);
-            this.label1.TabIndex = 33;
-            this.label1.Text = "URL:";
+            this.labelSpeechRecUrl.AutoSize = true;
+            this.labelSpeechRecUrl.Location = new System.Drawing.Point(86, 69);
+            this.labelSpeechRecUrl.Name = "labelSpeechRecUrl";
+            this.labelSpeechRecUrl.Size = new System.Drawing.Size(32, 13);
+            this.labelSpeechRecUrl.TabIndex = 33;
+            this.labelSpeechRecUrl.Text = "URL:";
             // 
             // textBoxSpeechRecPassword
             // 
@@ -1572,7 +1572,7 @@ namespace _CALBEZA_Software
         private System.Windows.Forms.Label labelPostAccountName;
         private System.Windows.Forms.TabPage tabPageSpeechRec;
         private System.Windows.Forms.TextBox textBoxSpeechRecUrl;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelSpeechRecUrl;
         private System.Windows.Forms.TextBox textBoxSpeechRecPassword;
         private System.Windows.Forms.Label labelSpeechRecPassword;
         private System.Windows.Forms.ComboBox comboBoxSpeechRecType;
