@@ -306,8 +306,7 @@ namespace _CALBEZA_Software
 
             // The case labels must equal the enum names. A type without a case leaves the tab
             // control with no pages.
-            string text = comboBoxType.Text;
-            switch (text)
+            switch (comboBoxType.Text)
             {
                 case ("Copy"):
                     tabControl1.TabPages.Add(tabPageCopy);
@@ -487,10 +486,9 @@ namespace _CALBEZA_Software
             GetEmailValues(ref emailValues);
 
             _CALBEZA_Email email = new _CALBEZA_Email(emailValues);
-            int result = (int)email.Send(EmailType.SMTP);
             // Zero from Send counts as sent, and any other value as an error. LastResultStr is
             // shown in both cases.
-            if (result != 0)
+            if (email.Send(EmailType.SMTP) != 0)
                 MessageBox.Show(email.LastResultStr, "Error Sending!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
                 MessageBox.Show(email.LastResultStr, "Message Sent", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -33,7 +33,7 @@ namespace _CALBEZA_Software
         }
 
         /// <summary>
-        /// Populates the form with the email valuse
+        /// Populates the form with the email values
         /// </summary>
         private void Populate()
         {
@@ -46,7 +46,7 @@ namespace _CALBEZA_Software
             textBoxEmailServer.Text = EmailValues.Server;
             // NumericUpDown throws ArgumentOutOfRangeException for a stored port outside its range
             // of 0 to 65535, so such a value stops the form from loading.
-            numericUpDownEmailPort.Value = Convert.ToDecimal(EmailValues.Port);
+            numericUpDownEmailPort.Value = EmailValues.Port;
             checkBoxEmailHtml.Checked = EmailValues.IsHtml;
             textBoxEmailSubject.Text = EmailValues.Subject;
             textBoxEmailBody.Text = EmailValues.Body;
